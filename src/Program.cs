@@ -1,0 +1,37 @@
+using System;
+
+
+namespace program
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            Console.WriteLine("Moms Regner, indtast prisen uden moms!");
+            // The loop has no exit condition.
+            while (true)
+            {
+                // Parsing follows the current culture, so under Danish settings "12,50" means
+                // twelve and a half. A null line at end of input converts to 0.
+                double vaerdi = Convert.ToDouble(Console.ReadLine());
+                double mediem = vaerdi * 0.25;
+                // Both results derive from the raw input. For example, 100 gives 25 VAT and 125
+                // including VAT.
+                double inklm = vaerdi * 1.25;
+                Console.WriteLine();
+                Console.WriteLine($"Prisen inklusiv moms er {inklm} kroner");
+                Console.WriteLine();
+                Console.WriteLine($"Prisen eksklusiv moms er {vaerdi} kroner");
+                Console.WriteLine($"Momsen er {mediem} kroner");
+                Console.WriteLine("Moms satsen er 25%");
+                Console.WriteLine();
+                Console.WriteLine("================================================");
+                Console.WriteLine("=          Lavet af Peter Lund Hansen          =");
+                Console.WriteLine("=     Copyright 2019 - Alle rettigheder ejes   =");
+                Console.WriteLine("================================================");
+                Console.WriteLine();
+                Console.WriteLine("Indtast pris uden moms!");
+            }
+        }
+    }
+}
