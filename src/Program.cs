@@ -8,12 +8,18 @@ namespace program
         static void Main(string[] args)
         {
             Console.WriteLine("Moms Regner, indtast prisen uden moms!");
-            // The loop has no exit condition.
+            // The loop ends at the end of input.
             while (true)
             {
                 // Parsing follows the current culture, so under Danish settings "12,50" means
-                // twelve and a half. A null line at end of input converts to 0.
-                double vaerdi = Convert.ToDouble(Console.ReadLine());
+                // twelve and a half. Text that is not a number asks again.
+                string linje = Console.ReadLine();
+                if (linje == null) break;
+                if (!double.TryParse(linje, out double vaerdi))
+                {
+                    Console.WriteLine("Ugyldig pris! Indtast pris uden moms!");
+                    continue;
+                }
                 double mediem = vaerdi * 0.25;
                 // Both results derive from the raw input. For example, 100 gives 25 VAT and 125
                 // including VAT.

@@ -7,16 +7,16 @@ using Xunit;
 public class ProgramTests
 {
     [Fact]
-    public void PrintsPriceWithVatAndVatUntilInputIsNotANumber()
+    public void PrintsPriceWithVatAndVatAndAsksAgainWhenInputIsNotANumber()
     {
         CultureInfo.CurrentCulture = new CultureInfo("da-DK");
         var output = new StringWriter();
-        Console.SetIn(new StringReader("100\n12,50\nx\n"));
+        Console.SetIn(new StringReader("100\n12,50\nx\n200\n"));
         Console.SetOut(output);
-        var main = Assembly.Load("program").EntryPoint;
-        var run = Assert.Throws<TargetInvocationException>(() => main.Invoke(null, new object[] { new string[0] }));
-        Assert.IsType<FormatException>(run.InnerException);
+        Assembly.Load("program").EntryPoint.Invoke(null, new object[] { new string[0] });
         var text = output.ToString();
+        Assert.Contains("Ugyldig pris! Indtast pris uden moms!", text);
+        Assert.Contains("Prisen inklusiv moms er 250 kroner", text);
         Assert.Contains("Prisen inklusiv moms er 125 kroner", text);
         Assert.Contains("Momsen er 25 kroner", text);
         Assert.Contains("Prisen inklusiv moms er 15,625 kroner", text);
