@@ -20,7 +20,7 @@ namespace program
                     Console.WriteLine("Ugyldig pris! Indtast pris uden moms!");
                     continue;
                 }
-                double mediem = vaerdi * 0.25;
+                double moms = vaerdi * 0.25;
                 // Both results derive from the raw input. For example, 100 gives 25 VAT and 125
                 // including VAT.
                 double inklm = vaerdi * 1.25;
@@ -28,7 +28,7 @@ namespace program
                 Console.WriteLine($"Prisen inklusiv moms er {inklm} kroner");
                 Console.WriteLine();
                 Console.WriteLine($"Prisen eksklusiv moms er {vaerdi} kroner");
-                Console.WriteLine($"Momsen er {mediem} kroner");
+                Console.WriteLine($"Momsen er {moms} kroner");
                 Console.WriteLine("Moms satsen er 25%");
                 Console.WriteLine();
                 Console.WriteLine("================================================");
